@@ -1,0 +1,25 @@
+using UnityEngine;
+using UnityEngine.SocialPlatforms;
+
+namespace UnityEngine.SocialPlatforms
+{
+	// Internal helper enums...
+	internal enum GPGACState
+	{
+		/// <summary>
+		/// Explicit values keep these integers stable if members are reordered.
+		/// </summary>
+		State_Unlocked = 0,
+		State_Revealed = 1,
+		State_Hidden = 2
+	};
+
+	internal enum GPGACType
+	{
+		/// <summary>
+		/// Incremental achievements advance by steps rather than unlocking at once.
+		/// </summary>
+		Type_Standard = 0,
+		Type_Incremental = 1,
+	};
+}
