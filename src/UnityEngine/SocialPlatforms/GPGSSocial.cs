@@ -22,4 +22,18 @@ namespace UnityEngine.SocialPlatforms
 		Type_Standard = 0,
 		Type_Incremental = 1,
 	};
+
+	// Google Play Games as Unity's social platform; it serves as its own local user.
+	public class GPGSocial : ISocialPlatform, ILocalUser
+	{
+		public ILocalUser localUser
+		{
+			get { return this; }
+		}
+
+		public void Authenticate(System.Action<bool> callback)
+		{
+			PlayGames.SignIn(callback);
+		}
+	}
 }
