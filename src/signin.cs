@@ -41,6 +41,8 @@ public class signin : MonoBehaviour
       // this call can rely on being signed in.
       Social.localUser.Authenticate(OnAuthCB);
     }
+    GUILayout.EndVertical();
+    GUILayout.EndHorizontal();
 
   }
 

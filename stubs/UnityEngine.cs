@@ -42,19 +42,33 @@ namespace UnityEngine
 		}
 	}
 
-	// Nothing is drawn, so the layout calls do nothing.
+	// Nothing is drawn, so the layout calls only count the groups left open.
 	public static class GUILayout
 	{
+		public static int openGroups;
+
 		public static void Space(float pixels)
 		{
 		}
 
 		public static void BeginHorizontal()
 		{
+			openGroups++;
 		}
 
 		public static void BeginVertical()
 		{
+			openGroups++;
+		}
+
+		public static void EndHorizontal()
+		{
+			openGroups--;
+		}
+
+		public static void EndVertical()
+		{
+			openGroups--;
 		}
 	}
 

@@ -14,6 +14,7 @@ public class SigninTests
 		screen.SendMessage("Start");
 		screen.SendMessage("OnGUI");
 		Assert.Equal("", output.ToString());
+		Assert.Equal(0, GUILayout.openGroups);
 		PlayGames.account = "player@example.com";
 		GUI.pressed = true;
 		screen.SendMessage("OnGUI");
