@@ -1,5 +1,3 @@
-using UnityEditor;
-
 /// <summary>
 /// UNKNOWN is first, so it is the default value.
 /// </summary>

@@ -3,10 +3,6 @@ using System;
 using System.Reflection;
 using UnityEngine.SocialPlatforms;
 
-namespace UnityEditor
-{
-}
-
 namespace UnityEngine
 {
 	public class MonoBehaviour
